@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class GameLevelProgress : MonoBehaviour {
+
+	public static int playerLifes = 3;
+}
